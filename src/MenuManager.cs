@@ -349,7 +349,7 @@ public class MenuManager : MonoBehaviour {
             // money goes negative and counts down here once per second.
             if (Bankrot)
             {
-                if (LootPlayer.Instance.SettingGame[3] > 0)
+                if (LootPlayer.Instance.SettingGame[3] >= 0)
                 {
                     LootPlayer.Instance.SettingGame[3]--;
                 }
@@ -724,11 +724,10 @@ public class MenuManager : MonoBehaviour {
             // The finished record is appended to the archive with a trailing '%'. The archive is
             // therefore always "game%game%...%", and Split leaves an empty last element.
             LootPlayer.Instance.GamesPalyers += LootPlayer.Instance.GameRelizAAA + "%";
-            // ar is taken before the games count goes up, so it points at the record just
-            // appended. With 10 games before, ar = 9, which is the eleventh entry, and the count
-            // becomes 11.
-            ar = LootPlayer.Instance.PlayerStats[9] - 1;
+            // ar is taken after the games count goes up, so it points at the record just
+            // appended. With 10 games before, the count becomes 11 and ar = 10, the eleventh entry.
             LootPlayer.Instance.PlayerStats[9]++;
+            ar = LootPlayer.Instance.PlayerStats[9] - 1;
             CreatGame.Instance.Games = LootPlayer.Instance.GamesPalyers.Split('%');
             // Clearing GameRelizAAA is what updateposleSlid reads to decide that no large project
             // is in progress after a reload.
@@ -3530,7 +3529,6 @@ public class MenuManager : MonoBehaviour {
 
     /// <summary>
     /// One study step costs 55..70 energy with no minimum check and gives 15 XP and +1 progress.
-    /// Sience is rebuilt after SaveLocal, so this step reaches the save only on the next save.
     /// </summary>
     public void Sharp()
     {
@@ -3542,9 +3540,9 @@ public class MenuManager : MonoBehaviour {
         ChekSienceS();
         LootPlayer.Instance.PlayerStats[5]++;
         UpdateTimes();
+        LootPlayer.Instance.Sience = ChekSience[0] + ',' + ChekSience[1] + ',' + ChekSience[2];
         LootPlayer.Instance.SaveLocal();
         UpdateStatics();
-        LootPlayer.Instance.Sience = ChekSience[0] + ',' + ChekSience[1] + ',' + ChekSience[2];
     }
 
     public void Java()
@@ -3557,9 +3555,9 @@ public class MenuManager : MonoBehaviour {
         ChekSienceS();
         LootPlayer.Instance.PlayerStats[5]++;
         UpdateTimes();
+        LootPlayer.Instance.Sience = ChekSience[0] + ',' + ChekSience[1] + ',' + ChekSience[2];
         LootPlayer.Instance.SaveLocal();
         UpdateStatics();
-        LootPlayer.Instance.Sience = ChekSience[0] + ',' + ChekSience[1] + ',' + ChekSience[2];
     }
 
     public void uni()
@@ -3572,9 +3570,9 @@ public class MenuManager : MonoBehaviour {
         ChekSienceS();
         LootPlayer.Instance.PlayerStats[5]++;
         UpdateTimes();
+        LootPlayer.Instance.Sience = ChekSience[0] + ',' + ChekSience[1] + ',' + ChekSience[2];
         LootPlayer.Instance.SaveLocal();
         UpdateStatics();
-        LootPlayer.Instance.Sience = ChekSience[0] + ',' + ChekSience[1] + ',' + ChekSience[2];
     }
 
     #endregion

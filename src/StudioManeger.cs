@@ -167,12 +167,15 @@ public class StudioManeger : MonoBehaviour {
     }
 
     /// <summary>
-    /// Clears the slot chosen in SelectGeek and writes the roster back to LootPlayer. It does not
-    /// clear the slot's work flags in GrafGeek, GaimGeek or StoryGeek.
+    /// Clears the slot chosen in SelectGeek and its work flags in GrafGeek, GaimGeek and StoryGeek,
+    /// and writes the roster back to LootPlayer.
     /// </summary>
     public void DeletGeek()
     {
         GeekPlayer[GeekUpdater] = string.Empty;
+        GrafGeek[GeekUpdater] = "0";
+        GaimGeek[GeekUpdater] = "0";
+        StoryGeek[GeekUpdater] = "0";
         ClosesUpdate();
         ViewGeeks();
         // The save string is the five slots joined with '%'. Start splits it back on '%', so a
