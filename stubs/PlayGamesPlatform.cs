@@ -37,8 +37,8 @@ namespace GooglePlayGames
 
         public void ShowLeaderboardUI()
         {
-            if (!localUser.authenticated)
-                Console.WriteLine("Leaderboards: not signed in");
+            if (!localUser.authenticated || best.Count == 0)
+                Console.WriteLine(localUser.authenticated ? "Leaderboards: no scores yet" : "Leaderboards: not signed in");
             foreach (var (board, score) in best)
                 Console.WriteLine("Leaderboard " + board + ": " + localUser.userName + " " + score);
         }

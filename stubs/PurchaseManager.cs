@@ -27,14 +27,14 @@ public static class PurchaseManager
     public static event Action<PurchaseEventArgs> OnPurchaseNonConsumable;
 
     /// <summary>The products bought; empty but for a test's own call.</summary>
-    public static readonly HashSet<string> Bought = new HashSet<string>();
+    static readonly HashSet<string> bought = new HashSet<string>();
 
-    public static bool CheckBuyState(string id) => Bought.Contains(id);
+    public static bool CheckBuyState(string id) => bought.Contains(id);
 
     /// <summary>What the store does once a payment has gone through. Only a test calls it.</summary>
     public static void CompletePurchase(string id)
     {
-        Bought.Add(id);
+        bought.Add(id);
         OnPurchaseNonConsumable?.Invoke(new PurchaseEventArgs { purchasedProduct = new Product { definition = new ProductDefinition { id = id } } });
     }
 }
