@@ -209,6 +209,7 @@ namespace UnityEngine
         public static void Start(Func<MonoBehaviour[]>[] buildScenes)
         {
             scenes = buildScenes;
+            pending = -1;
             frames = 0;
             Time.time = 0;
             Input.down = null;
