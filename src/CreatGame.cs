@@ -70,19 +70,11 @@ public class CreatGame : MonoBehaviour
     }
 
     /// <summary>
-    /// Each press turns platform 1 (PC), 2 (mobile) or 3 (console) on or off. PC costs 1500, mobile
-    /// 3000 and console 6000.
+    /// PC costs 1500, mobile 3000 and console 6000.
     /// </summary>
     public void SelectPlat(int Plat)
     {
-        if (!PlatAllowed(Plat))
-            return;
-        if (Plat == 1)
-            Plat1 = 1 - Plat1;
-        else if (Plat == 2)
-            Plat2 = 1 - Plat2;
-        else if (Plat == 3)
-            Plat3 = 1 - Plat3;
+        TogglePlat(Plat, ref Plat1, ref Plat2, ref Plat3);
         priseGame = 1500 * Plat1 + 3000 * Plat2 + 6000 * Plat3;
     }
 
@@ -103,35 +95,28 @@ public class CreatGame : MonoBehaviour
 
     public void SelectPlatAAA(int Plat)
     {
-        if (!PlatAllowed(Plat))
-            return;
-        if (Plat == 1)
-            Plat1AAA = 1 - Plat1AAA;
-        else if (Plat == 2)
-            Plat2AAA = 1 - Plat2AAA;
-        else if (Plat == 3)
-            Plat3AAA = 1 - Plat3AAA;
+        TogglePlat(Plat, ref Plat1AAA, ref Plat2AAA, ref Plat3AAA);
     }
 
     /// <summary>
-    /// Mobile needs the Google Play licence, Unity at 45 and a phone; console needs the console and
-    /// Unity at 100. Otherwise the message that names the condition is shown.
+    /// Each press turns platform 1 (PC), 2 (mobile) or 3 (console) on or off. Mobile needs the
+    /// Google Play licence, Unity at 45 and a phone; console needs the console and Unity at 100.
+    /// Otherwise the message that names the condition is shown.
     /// </summary>
-    bool PlatAllowed(int Plat)
+    void TogglePlat(int Plat, ref int PC, ref int Mobile, ref int Console)
     {
         string[] ChekTex = MenuManager.Instance.ChekTex;
         int Unity = Int32.Parse(MenuManager.Instance.ChekSience[2]);
-        if (Plat == 2 && (ChekTex[12] != "1" || Unity < 45 || (ChekTex[5] != "1" && ChekTex[6] != "1" && ChekTex[7] != "1")))
-        {
+        if (Plat == 1)
+            PC = 1 - PC;
+        else if (Plat == 2 && (ChekTex[12] != "1" || Unity < 45 || (ChekTex[5] != "1" && ChekTex[6] != "1" && ChekTex[7] != "1")))
             MenuManager.Instance.NoMobile();
-            return false;
-        }
-        if (Plat == 3 && (ChekTex[8] != "1" || Unity < 100))
-        {
+        else if (Plat == 2)
+            Mobile = 1 - Mobile;
+        else if (Plat == 3 && (ChekTex[8] != "1" || Unity < 100))
             MenuManager.Instance.NoConsole();
-            return false;
-        }
-        return true;
+        else if (Plat == 3)
+            Console = 1 - Console;
     }
 
     /// <summary>
