@@ -1,6 +1,7 @@
 // The start: builds the game's two scenes as the Unity project lays them out, plays the splash scene
 // until the menu has loaded, then turns each line of standard input into a player's tap.
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using UnityEngine;
@@ -15,6 +16,15 @@ public static class Program
     {
         () => new MonoBehaviour[] { new GoogleOnl(), new StartGame() },
         () => new MonoBehaviour[] { new MenuManager(), new StudioManeger(), new LootPlayer(), new SlidScript(), new CreatGame() },
+    };
+
+    /// <summary>
+    /// Buttons that only a bought product shows: a tap reaches them only while they are shown.
+    /// </summary>
+    static readonly Dictionary<string, Func<bool>> Shown = new Dictionary<string, Func<bool>>
+    {
+        ["StudioManeger.GeekGlavaDev"] = () => MenuManager.Instance.GlavaDevSelect.activeSelf,
+        ["MenuManager.NoADSdie"] = () => MenuManager.Instance.DieT.activeSelf && MenuManager.Instance.ADDBlock.interactable,
     };
 
     /// <summary>Starts the game anew and plays the splash scene until the menu has loaded.</summary>
@@ -71,6 +81,11 @@ public static class Program
         if (method == null)
         {
             Console.WriteLine("unknown: " + words[0]);
+            return;
+        }
+        if (Shown.TryGetValue(words[0], out var shown) && !shown())
+        {
+            Console.WriteLine("not shown: " + words[0]);
             return;
         }
         var arguments = method.GetParameters().Select(p => Convert.ChangeType(words[1], p.ParameterType, CultureInfo.InvariantCulture)).ToArray();

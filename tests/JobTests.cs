@@ -214,6 +214,9 @@ public class JobTests
         Assert.Equal(string.Empty, Studio.GeekPlayer[0]);
 
         Press("StudioManeger.GeekGlavaDev");
+        Assert.Equal(string.Empty, Studio.GeekPlayer[0]);
+        PurchaseManager.CompletePurchase("glavadeva");
+        Press("StudioManeger.GeekGlavaDev");
         Assert.StartsWith("3;Олег Брагин", Studio.GeekPlayer[0]);
         Assert.StartsWith("4;Степан Ершов", Studio.GeekPlayer[1]);
         Assert.Equal(string.Empty, Studio.GeekPlayer[2]);
