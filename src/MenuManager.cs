@@ -346,7 +346,8 @@ public class MenuManager : MonoBehaviour {
             }
 
             // SettingGame[3] is the bankruptcy countdown in seconds. It is set further down when
-            // money goes negative and counts down here once per second.
+            // money goes negative and counts down here once per second. Below 0 it has run out:
+            // it stays there, with the death panel, until a continue button clears the debt.
             if (Bankrot)
             {
                 if (LootPlayer.Instance.SettingGame[3] >= 0)
@@ -356,8 +357,6 @@ public class MenuManager : MonoBehaviour {
                 else if (LootPlayer.Instance.SettingGame[3] <= -1)
                 {
                     Die();
-                    LootPlayer.Instance.SettingGame[3] = 0;
-                    Bankrot = false;
                 }
             }//проверка О банкротстве
 
@@ -1571,9 +1570,9 @@ public class MenuManager : MonoBehaviour {
         ChekTexnol();
         ChekSienceS();
         ScoreLimit();
-        // A saved countdown above 0 means the player was in bankruptcy when the game was saved, so
-        // the flag is restored for Update to continue the countdown.
-        if (LootPlayer.Instance.SettingGame[3] > 0)
+        // A saved countdown other than 0 means the player was in bankruptcy when the game was
+        // saved (below 0: it had run out), so the flag is restored for Update to go on from it.
+        if (LootPlayer.Instance.SettingGame[3] != 0)
             Bankrot = true;
         // Day and popularity timers resume from their saved remaining seconds instead of
         // restarting.
@@ -1864,9 +1863,10 @@ public class MenuManager : MonoBehaviour {
             CreatGame.Instance.NameGame = GameinforsString[0];
 
             // The saved countdown is snapped to the start of its phase (240, 144 or 48), so a
-            // reload replays the rest of that phase. The counters are prefilled with the shares
-            // already paid, 60% or 82%.
-            if (LootPlayer.Instance.SettingGame[5] >= 144)
+            // reload replays the rest of that phase; at exactly 144 or 48 the share of that second
+            // is paid already, so it is the next phase's start. The counters are prefilled with the
+            // shares already paid, 60% or 82%.
+            if (LootPlayer.Instance.SettingGame[5] > 144)
             {
                 LootPlayer.Instance.SettingGame[5] = 240;
 
@@ -1876,7 +1876,7 @@ public class MenuManager : MonoBehaviour {
                 SlidScript.Instance.AddMoney((float)(CreatGame.Instance.MoneyDoln * 0.6));
                 SlidScript.Instance.AddDowln(CreatGame.Instance.Time1);
             }
-            else if(LootPlayer.Instance.SettingGame[5] < 144 && LootPlayer.Instance.SettingGame[5] >= 48)
+            else if(LootPlayer.Instance.SettingGame[5] <= 144 && LootPlayer.Instance.SettingGame[5] > 48)
             {
                 LootPlayer.Instance.SettingGame[5] = 144;
                 MoneyTE.text = ((int)(CreatGame.Instance.MoneyDoln * 0.6)).ToString();
@@ -1889,7 +1889,7 @@ public class MenuManager : MonoBehaviour {
                 SlidScript.Instance.AddMoney((float)(CreatGame.Instance.MoneyDoln * 0.22));
                 SlidScript.Instance.AddDowln(CreatGame.Instance.Time2);
             }
-            else if (LootPlayer.Instance.SettingGame[5] < 48)
+            else if (LootPlayer.Instance.SettingGame[5] <= 48)
             {
                 LootPlayer.Instance.SettingGame[5] = 48;
                 MoneyTE.text = ((int)(CreatGame.Instance.MoneyDoln * 0.82)).ToString();
@@ -2276,6 +2276,9 @@ public class MenuManager : MonoBehaviour {
             LootPlayer.Instance.PlayerStats[7] = LootPlayer.Instance.PlayerStats[7] + CreatGame.Instance.priseGame;
             LootPlayer.Instance.PlayerStats[1] = LootPlayer.Instance.PlayerStats[1] + 250;
             LootPlayer.Instance.PlayerStats[4]++;
+            // The countdown is set before GameCreatedS saves, so the save never holds the game
+            // without it.
+            LootPlayer.Instance.SettingGame[5] = 240;
             CreatGame.Instance.GameCreatedS();
             Shanar[CreatGame.Instance.Shanar - 1].SetActive(true);
             teoretik[CreatGame.Instance.Tematika - 1].SetActive(true);
@@ -2286,8 +2289,6 @@ public class MenuManager : MonoBehaviour {
             // show at once.
             UpdateStatics();
             UpdateTimes();
-
-            LootPlayer.Instance.SettingGame[5] = 240;
 
             if (LootPlayer.Instance.PlayerStats[13] == 0) AdManager.Instance.ShowVideo();
         }
@@ -2318,7 +2319,8 @@ public class MenuManager : MonoBehaviour {
 
     /// <summary>
     /// Continues after the death panel: energy at -50 or below is reset to 50, and an expired
-    /// bankruptcy sets money to 0. The values are saved before the panel closes.
+    /// bankruptcy sets money to 0 and ends the bankruptcy. The values are saved before the panel
+    /// closes.
     /// </summary>
     public void ReklamaOff()//соре время простить грех
     {
@@ -2329,6 +2331,8 @@ public class MenuManager : MonoBehaviour {
         if (LootPlayer.Instance.SettingGame[3] <= -1)
         {
             LootPlayer.Instance.PlayerStats[0] = 0;
+            LootPlayer.Instance.SettingGame[3] = 0;
+            Bankrot = false;
         }
         DieT.SetActive(false);
         DieFon.SetActive(false);
@@ -2351,6 +2355,8 @@ public class MenuManager : MonoBehaviour {
             if (LootPlayer.Instance.SettingGame[3] <= -1)
             {
                 LootPlayer.Instance.PlayerStats[0] = 0;
+                LootPlayer.Instance.SettingGame[3] = 0;
+                Bankrot = false;
             }
             DieT.SetActive(false);
             LootPlayer.Instance.PlayerStats[3] += 150;
@@ -2513,6 +2519,8 @@ public class MenuManager : MonoBehaviour {
         if (LootPlayer.Instance.SettingGame[3] <= -1)
         {
             LootPlayer.Instance.PlayerStats[0] = 0;
+            LootPlayer.Instance.SettingGame[3] = 0;
+            Bankrot = false;
         }
         DieT.SetActive(false);
         EventMask.SetActive(true);
@@ -2636,8 +2644,8 @@ public class MenuManager : MonoBehaviour {
 
     /// <summary>
     /// Food buttons follow one pattern: they refuse at exactly MaxEng, draw a random price and
-    /// energy gain (upper bounds excluded), and clamp to MaxEng afterwards. Tea costs 12..18 and
-    /// gives 5..7, plus 2 with ChekTex[6].
+    /// energy gain (upper bounds excluded), clamp to MaxEng afterwards and then save. Tea costs
+    /// 12..18 and gives 5..7, plus 2 with ChekTex[6].
     /// </summary>
     public void HelthTea()
     {
@@ -2668,7 +2676,6 @@ public class MenuManager : MonoBehaviour {
                     LootPlayer.Instance.PlayerStats[2] = LootPlayer.Instance.PlayerStats[2] + 2;
                 }
 
-                LootPlayer.Instance.SaveLocal();
                 UpdateStatics();
             }
             else
@@ -2685,6 +2692,7 @@ public class MenuManager : MonoBehaviour {
             LootPlayer.Instance.PlayerStats[2] = MaxEng;
             UpdateStatics();
         }
+        LootPlayer.Instance.SaveLocal();
     }//фраза при покупке еды
 
     public void HelthLapsha()
@@ -2710,7 +2718,6 @@ public class MenuManager : MonoBehaviour {
                 {
                     LootPlayer.Instance.PlayerStats[2] = LootPlayer.Instance.PlayerStats[2] + 4;
                 }
-                LootPlayer.Instance.SaveLocal();
                 UpdateStatics();
             }
             else
@@ -2725,6 +2732,7 @@ public class MenuManager : MonoBehaviour {
             LootPlayer.Instance.PlayerStats[2] = MaxEng;
             UpdateStatics();
         }
+        LootPlayer.Instance.SaveLocal();
     }
 
     public void HelthShaurma()
@@ -2745,7 +2753,6 @@ public class MenuManager : MonoBehaviour {
                 int Energi = UnityEngine.Random.Range(30, 54);
                 LootPlayer.Instance.PlayerStats[2] = LootPlayer.Instance.PlayerStats[2] + Energi;
                 LootPlayer.Instance.PlayerStats[7] = LootPlayer.Instance.PlayerStats[7] + tea;
-                LootPlayer.Instance.SaveLocal();
                 UpdateStatics();
             }
             else
@@ -2760,6 +2767,7 @@ public class MenuManager : MonoBehaviour {
             LootPlayer.Instance.PlayerStats[2] = MaxEng;
             UpdateStatics();
         }
+        LootPlayer.Instance.SaveLocal();
     }
 
     public void HelthPizza()
@@ -2785,7 +2793,6 @@ public class MenuManager : MonoBehaviour {
                 {
                     LootPlayer.Instance.PlayerStats[2] = LootPlayer.Instance.PlayerStats[2] + 3;
                 }
-                LootPlayer.Instance.SaveLocal();
                 UpdateStatics();
             }
             else
@@ -2800,6 +2807,7 @@ public class MenuManager : MonoBehaviour {
             LootPlayer.Instance.PlayerStats[2] = MaxEng;
             UpdateStatics();
         }
+        LootPlayer.Instance.SaveLocal();
     }
 
     public void HelthRestoran()
@@ -2822,7 +2830,6 @@ public class MenuManager : MonoBehaviour {
                 LootPlayer.Instance.PlayerStats[7] = LootPlayer.Instance.PlayerStats[7] + tea;
                 LootPlayer.Instance.PlayerStats[5]++;
                 UpdateTimes();
-                LootPlayer.Instance.SaveLocal();
                 UpdateStatics();
             }
             else
@@ -2837,6 +2844,7 @@ public class MenuManager : MonoBehaviour {
             LootPlayer.Instance.PlayerStats[2] = MaxEng;
             UpdateStatics();
         }
+        LootPlayer.Instance.SaveLocal();
     }
 
     #endregion

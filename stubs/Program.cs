@@ -88,7 +88,9 @@ public static class Program
             Console.WriteLine("not shown: " + words[0]);
             return;
         }
-        var arguments = method.GetParameters().Select(p => Convert.ChangeType(words[1], p.ParameterType, CultureInfo.InvariantCulture)).ToArray();
+        // A missing argument is an empty text, as an emptied field sends.
+        string argument = words.Length > 1 ? words[1] : string.Empty;
+        var arguments = method.GetParameters().Select(p => Convert.ChangeType(argument, p.ParameterType, CultureInfo.InvariantCulture)).ToArray();
         method.Invoke(target, System.Reflection.BindingFlags.DoNotWrapExceptions, null, arguments, null);
         PlayerLoop.LoadPending();
     }
