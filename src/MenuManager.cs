@@ -1499,12 +1499,17 @@ public class MenuManager : MonoBehaviour {
     /// <summary>
     /// Refreshes the stat texts and caps the counters. A cap of 2,000,000,000 stays under
     /// int.MaxValue (2,147,483,647), so later additions of a few hundred thousand cannot wrap.
+    /// A debt past 1,000,000 is held there.
     /// </summary>
     public void UpdateStatics()
     {
-        if(LootPlayer.Instance.PlayerStats[0] >= 2000000000 + 1 || LootPlayer.Instance.PlayerStats[0] < -1000000)
+        if(LootPlayer.Instance.PlayerStats[0] >= 2000000000 + 1)
         {
             LootPlayer.Instance.PlayerStats[0] = 2000000000;
+        }
+        else if (LootPlayer.Instance.PlayerStats[0] < -1000000)
+        {
+            LootPlayer.Instance.PlayerStats[0] = -1000000;
         }
         // Fans are capped at 550,000,000.
         if(LootPlayer.Instance.PlayerStats[3] >= 550000000 + 1)
@@ -2206,7 +2211,7 @@ public class MenuManager : MonoBehaviour {
         // toggle instead of closing the tab.
         if (j == 1)
             MenuGame.SetBool("GamesAAA", false);
-            else informCAAA();
+            else if (informPAAA.activeSelf) informCAAA();
         if (j == 1)
             MenuGame.SetBool("Games", false);
         else informC();

@@ -631,9 +631,9 @@ public class StudioManeger : MonoBehaviour {
     {
         GeekSetting = GeekPlayer[GeekUpdater].Split(';');
 
-        // Class 1 runs for graphics 51 to 399, costs 5000 and adds 10 per skill, capped at 400,
+        // Class 1 runs for graphics 50 to 399, costs 5000 and adds 10 per skill, capped at 400,
         // with salary +50. Example: 395/200/398 becomes 400/210/400.
-        if(int.Parse(GeekSetting[5]) > 50 && int.Parse(GeekSetting[5]) < 400 && int.Parse(GeekSetting[5]) != 400 && int.Parse(GeekSetting[6]) != 400 && int.Parse(GeekSetting[7]) != 400)
+        if(int.Parse(GeekSetting[5]) >= 50 && int.Parse(GeekSetting[5]) < 400 && int.Parse(GeekSetting[5]) != 400 && int.Parse(GeekSetting[6]) != 400 && int.Parse(GeekSetting[7]) != 400)
         {
             if (LootPlayer.Instance.PlayerStats[0] >= 5000)
             {
@@ -1068,11 +1068,7 @@ public class StudioManeger : MonoBehaviour {
                 KnopkiClose[GeekE].SetActive(true);
                 break;
             }
-            else if(GeekPlayer[0] != string.Empty && 
-                GeekPlayer[1] != string.Empty && 
-                GeekPlayer[2] != string.Empty && 
-                GeekPlayer[3] != string.Empty && 
-                GeekPlayer[4] != string.Empty)
+            else if(i == l - 1)
             {
                 MenuManager.Instance.ErorSelectGeek();
             }
