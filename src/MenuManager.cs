@@ -15,7 +15,6 @@ public class MenuManager : MonoBehaviour {
     public Text Allmoney;
     public Text Allnotmoney;
     public Text AllDowln;
-    bool NOADS = false;
     public Text NOADSTE;
     public Button NoadsButton;
     public GameObject GlavaDevPay;
@@ -38,8 +37,6 @@ public class MenuManager : MonoBehaviour {
     public AudioClip Klava;
     public AudioClip KlavaSozdat;
     int S;
-    float Tim;
-    int BufferTime;
     public GameObject[] knopkiAAAEndreliz;
 
     bool Mute;
