@@ -36,14 +36,12 @@ public class MenuManager : MonoBehaviour {
     public AudioClip ClickPrio;
     public AudioClip Klava;
     public AudioClip KlavaSozdat;
-    int S;
     public GameObject[] knopkiAAAEndreliz;
 
     bool Mute;
     public Image Mutes;
 
     public GameObject DonatMask;
-    int Electrich;
 
     public GameObject EventMask;//events
     public Text TextinfoEvent;
@@ -656,8 +654,7 @@ public class MenuManager : MonoBehaviour {
         // 2, so SoundMenu needs at least three clips. While muted, nothing restarts.
         if (!GameFons.isPlaying && !Mute)
         {
-            S = UnityEngine.Random.Range(0, 3);
-            GameFons.clip = SoundMenu[S];
+            GameFons.clip = SoundMenu[UnityEngine.Random.Range(0, 3)];
             GameFons.Play();
         }//музон в меню
 
@@ -844,7 +841,7 @@ public class MenuManager : MonoBehaviour {
     /// </summary>
     void Oplatakom()
     {
-        Electrich = 150;
+        int Electrich = 150;
 
         // The else-if chain charges only the best house owned. Owning ChekOthe[2] costs 45000 even
         // if cheaper houses are also owned.
@@ -1927,8 +1924,7 @@ public class MenuManager : MonoBehaviour {
     /// </summary>
     public void ScoreLimit()
     {
-        int added = 0;
-        added = (int)(LootPlayer.Instance.PlayerStats[1] / 150f);
+        int added = (int)(LootPlayer.Instance.PlayerStats[1] / 150f);
         MaxEng = 100 + (5 * added);
         if (ChekOthe[10] == "1")
         {
