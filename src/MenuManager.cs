@@ -269,10 +269,10 @@ public class MenuManager : MonoBehaviour {
     }//загрузка игры
 
     public int MaxEng = 100;
-    int i = 1;
-    int j = 1;
-    int y = 1;
-    int n = 1;
+    int StaticToggle = 1;
+    int InformToggle = 1;
+    int StudioToggle = 1;
+    int TutorPage = 1;
     private void Update()
     {
         // Die runs every frame, before the one-second tick, so the death panel appears as soon as
@@ -776,12 +776,12 @@ public class MenuManager : MonoBehaviour {
     }
 
     /// <summary>
-    /// Studio acts as a toggle through y: 1 opens the studio panel, closing whichever tab was open,
-    /// and any larger value closes it. BackMask resets y to 1.
+    /// Studio acts as a toggle through StudioToggle: 1 opens the studio panel, closing whichever tab
+    /// was open, and any larger value closes it. BackMask resets StudioToggle to 1.
     /// </summary>
     public void Studio()//фраза при выборе студии из ГОТОВОЙ СТУДИИ
     {
-        if (y == 1)
+        if (StudioToggle == 1)
         {
             if (MenuGame.GetBool("Money"))
             {
@@ -820,15 +820,15 @@ public class MenuManager : MonoBehaviour {
             StudioManeger.Instance.ChekHosesStudio();
             StudioManeger.Instance.updateTea();
             StudioManeger.Instance.ChekStudioGeek();
-            y++;
+            StudioToggle++;
         }
-        else if (y > 1)
+        else if (StudioToggle > 1)
         {
             StudioManeger.Instance.ClosesUpdate();
             StudioManeger.Instance.CloseSerchGeek();
             StudioManeger.Instance.CloseStudioMenu();
             MenuGame.SetBool("Studio", false);
-            y = 1;
+            StudioToggle = 1;
         }
 
         GameFons.PlayOneShot(Click);
@@ -1648,21 +1648,21 @@ public class MenuManager : MonoBehaviour {
     }
 
     /// <summary>
-    /// Advances the tutorial page n. On page 3 it does not advance until a studio name has been
+    /// Advances TutorPage. On page 3 it does not advance until a studio name has been
     /// entered through PressNameStudio, so the player cannot skip naming.
     /// </summary>
     public void TutuorSel()
     {
-        if (n == 3 && StudioManeger.Instance.InformsStudio[0] == string.Empty)
+        if (TutorPage == 3 && StudioManeger.Instance.InformsStudio[0] == string.Empty)
         {
 
         }
         else
-        n++;
+        TutorPage++;
 
         // Pages 2..9 only swap texts and visible options. Page 3 additionally shows options 5 and
         // 6 for the name input, and page 4 hides them again.
-        if(n == 2)
+        if(TutorPage == 2)
         {
             optionsTutor[0].SetActive(true);
             optionsTutor[1].SetActive(true);
@@ -1674,7 +1674,7 @@ public class MenuManager : MonoBehaviour {
             Vita.text = "Добро пожаловать в DevTycoon!";
             Kir.text = "Мы научим тебя создавать игры!";
         }
-        else if(n == 3)
+        else if(TutorPage == 3)
         {
             optionsTutor[0].SetActive(true);
             optionsTutor[1].SetActive(true);
@@ -1686,7 +1686,7 @@ public class MenuManager : MonoBehaviour {
             Vita.text = "Давай что-то броское и элегантное :)";
             Kir.text = "Кстати, как называется твоя студия?";
         }
-        else if (n == 4)
+        else if (TutorPage == 4)
         {
             optionsTutor[0].SetActive(true);
             optionsTutor[1].SetActive(true);
@@ -1698,7 +1698,7 @@ public class MenuManager : MonoBehaviour {
             Kir.text = "Вау.. неплохо, действительно неплохо!";
             Vita.text = "Весьма оригинально, ты в этом шаришь!";
         }
-        else if(n == 5)
+        else if(TutorPage == 5)
         {
             optionsTutor[0].SetActive(true);
             optionsTutor[1].SetActive(true);
@@ -1710,7 +1710,7 @@ public class MenuManager : MonoBehaviour {
             Kir.text = "Для начала - заработай денег во вкладке 'работа'";
             Vita.text = "И не забывай восстанавливать Энергию во вкладке 'Здоровье'!";
         }
-        else if (n == 6)
+        else if (TutorPage == 6)
         {
             optionsTutor[0].SetActive(true);
             optionsTutor[1].SetActive(true);
@@ -1722,7 +1722,7 @@ public class MenuManager : MonoBehaviour {
             Kir.text = "Когда заработаешь достаточно - купи книги и первый компьютер";
             Vita.text = "Они нужны для изучения языка во вкладке 'знания'!";
         }
-        else if (n == 7)
+        else if (TutorPage == 7)
         {
             optionsTutor[0].SetActive(true);
             optionsTutor[1].SetActive(true);
@@ -1734,7 +1734,7 @@ public class MenuManager : MonoBehaviour {
             Kir.text = "Наконец, после этого ты можешь создать свою первую игру!";
             Vita.text = "Как только все будет готово - нажми на кнопку 'создать Инди-проект'";
         }
-        else if (n == 8)
+        else if (TutorPage == 8)
         {
             optionsTutor[0].SetActive(true);
             optionsTutor[1].SetActive(true);
@@ -1746,7 +1746,7 @@ public class MenuManager : MonoBehaviour {
             Kir.text = "Когда накопишь достаточно, можешь заняться своей студией";
             Vita.text = "Да! Тогда ты сможешь создавать крупные проекты";
         }
-        else if (n == 9)
+        else if (TutorPage == 9)
         {
             optionsTutor[0].SetActive(true);
             optionsTutor[1].SetActive(true);
@@ -1758,7 +1758,7 @@ public class MenuManager : MonoBehaviour {
             Vita.text = "Удачи, начинающий GameDev";
             Kir.text = "Да пребудут с тобой игры 10/10";
         }
-        else if (n == 10)
+        else if (TutorPage == 10)
         {
             TutorEnds();
         }
@@ -2176,8 +2176,9 @@ public class MenuManager : MonoBehaviour {
     }
 
     /// <summary>
-    /// Closes every panel. The toggles y and i are reset so that the next Studio or StaticPlayer
-    /// call opens rather than closes. Other stays open while the end screen GameEnds is shown.
+    /// Closes every panel. StudioToggle and StaticToggle are reset so that the next Studio or
+    /// StaticPlayer call opens rather than closes. Other stays open while the end screen GameEnds is
+    /// shown.
     /// </summary>
     public void BackMask()
     {
@@ -2196,16 +2197,16 @@ public class MenuManager : MonoBehaviour {
         if(!MenuGame.GetBool("GameEnds"))
             MenuGame.SetBool("Other", false);
         MenuGame.SetBool("Studio", false);
-        y = 1;
+        StudioToggle = 1;
         StudioManeger.Instance.CloseSerchGeek();
-        i = 1;
+        StaticToggle = 1;
         MenuGame.SetBool("AAAMask", false);
-        // j tracks the info popups. If one is open (j > 1), the back button closes it through the
-        // toggle instead of closing the tab.
-        if (j == 1)
+        // InformToggle tracks the info popups. If one is open (above 1), the back button closes it
+        // through the toggle instead of closing the tab.
+        if (InformToggle == 1)
             MenuGame.SetBool("GamesAAA", false);
             else if (informPAAA.activeSelf) informCAAA();
-        if (j == 1)
+        if (InformToggle == 1)
             MenuGame.SetBool("Games", false);
         else informC();
         GameFons.PlayOneShot(Click);
@@ -2369,12 +2370,12 @@ public class MenuManager : MonoBehaviour {
     }
 
     /// <summary>
-    /// Statistics panel toggle through i. Opening it reloads the archive view and the arrow states
-    /// for the current ar.
+    /// Statistics panel toggle through StaticToggle. Opening it reloads the archive view and the
+    /// arrow states for the current ar.
     /// </summary>
     public void StaticPlayer()//Статитситка
     {
-        if(i == 1)
+        if(StaticToggle == 1)
         {
             if (MenuGame.GetBool("Money"))
             {
@@ -2403,49 +2404,49 @@ public class MenuManager : MonoBehaviour {
 
             }
             MenuGame.SetBool("Static", true);
-            i++;
+            StaticToggle++;
             ArhivGames();
             CheckKnopkiAR();
         }
-        else if(i > 1)
+        else if(StaticToggle > 1)
         {
             MenuGame.SetBool("Static", false);
-            i = 1;
+            StaticToggle = 1;
 
         }
         GameFons.PlayOneShot(Click);
     }
 
     /// <summary>
-    /// informCAAA and informC share the same j toggle, so opening one popup counts as open for
+    /// informCAAA and informC share InformToggle, so opening one popup counts as open for
     /// BackMask.
     /// </summary>
     public void informCAAA()
     {
-        if (j == 1)
+        if (InformToggle == 1)
         {
             informPAAA.SetActive(true);
-            j++;
+            InformToggle++;
         }
-        else if(j > 1)
+        else if(InformToggle > 1)
         {
             informPAAA.SetActive(false);
-            j = 1;
+            InformToggle = 1;
         }
         GameFons.PlayOneShot(Click);
     }
 
     public void informC()
     {
-        if(j == 1)
+        if(InformToggle == 1)
         {
             informP.SetActive(true);
-            j++;
+            InformToggle++;
         }
-        else if(j > 1)
+        else if(InformToggle > 1)
         {
             informP.SetActive(false);
-            j = 1;
+            InformToggle = 1;
         }
         GameFons.PlayOneShot(Click);
     }

@@ -48,7 +48,7 @@ public class StudioManeger : MonoBehaviour {
     /// Toggle state for SelectMaskGeek: 1 means the picker is closed, greater than 1 means it is
     /// open.
     /// </summary>
-    int h = 1;
+    int PickerToggle = 1;
 
     /// <summary>
     /// Per-slot flags, "1" if the staff member in that slot is assigned to graphics work. GaimGeek
@@ -103,9 +103,9 @@ public class StudioManeger : MonoBehaviour {
     public int G = 1; public int GA = 1; public int S = 1;
 
     /// <summary>
-    /// Toggle state for ShopStudio, the same scheme as h.
+    /// Toggle state for ShopStudio, the same scheme as PickerToggle.
     /// </summary>
-    int t = 1;
+    int ShopToggle = 1;
 
     public GameObject SelectGeekCreatMask;
     public Image[] imageCreatGeek;
@@ -305,21 +305,21 @@ public class StudioManeger : MonoBehaviour {
     public void SelectMaskGeek(int Whop)
     {
 
-        if (h == 1)
+        if (PickerToggle == 1)
         {
             WhoPrior = Whop;
             SelectGeekCreatMask.SetActive(true);
             ViwGeekCreat();
-            h++;
+            PickerToggle++;
         }
-        else if (h > 1)
+        else if (PickerToggle > 1)
         {
             // 3 matches no work type, so SelectGeekCreat does nothing until the picker is opened
             // again.
             WhoPrior = 3;
             viewGeekInprior();
             SelectGeekCreatMask.SetActive(false);
-            h = 1;
+            PickerToggle = 1;
         }
     }
 
@@ -1131,7 +1131,7 @@ public class StudioManeger : MonoBehaviour {
     public void CloseStudioMenu()
     {
         ShopStud.SetActive(false);
-        t = 1;
+        ShopToggle = 1;
     }
 
     /// <summary>
@@ -1139,16 +1139,16 @@ public class StudioManeger : MonoBehaviour {
     /// </summary>
     public void ShopStudio()
     {
-        if (t == 1)
+        if (ShopToggle == 1)
         {
             ShopStud.SetActive(true);
             ChekHosesStudio();
-            t++;
+            ShopToggle++;
         }
-        else if (t > 1)
+        else if (ShopToggle > 1)
         {
             ShopStud.SetActive(false);
-            t = 1;
+            ShopToggle = 1;
         }
 
     }
