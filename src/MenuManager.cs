@@ -2658,13 +2658,13 @@ public class MenuManager : MonoBehaviour {
         }
         else
         {
-            int tea = UnityEngine.Random.Range(12, 19);
-            if (LootPlayer.Instance.PlayerStats[0] >= tea)
+            int price = UnityEngine.Random.Range(12, 19);
+            if (LootPlayer.Instance.PlayerStats[0] >= price)
             {
-                LootPlayer.Instance.PlayerStats[0] = LootPlayer.Instance.PlayerStats[0] - tea;
-                int Energi = UnityEngine.Random.Range(5, 8);
-                LootPlayer.Instance.PlayerStats[2] = LootPlayer.Instance.PlayerStats[2] + Energi;
-                LootPlayer.Instance.PlayerStats[7] = LootPlayer.Instance.PlayerStats[7] + tea;
+                LootPlayer.Instance.PlayerStats[0] = LootPlayer.Instance.PlayerStats[0] - price;
+                int energy = UnityEngine.Random.Range(5, 8);
+                LootPlayer.Instance.PlayerStats[2] = LootPlayer.Instance.PlayerStats[2] + energy;
+                LootPlayer.Instance.PlayerStats[7] = LootPlayer.Instance.PlayerStats[7] + price;
                 // PlayerStats[14] counts the teas bought and is capped in UpdateStatics. Unlike
                 // the other food, the fans leaderboard is also sent here.
                 LootPlayer.Instance.PlayerStats[14]++;
@@ -2705,13 +2705,13 @@ public class MenuManager : MonoBehaviour {
         else
         {
             // Noodles cost 21..35 and give 8..15 energy, plus 4 with ChekTex[7].
-            int tea = UnityEngine.Random.Range(21, 36);
-            if (LootPlayer.Instance.PlayerStats[0] >= tea)
+            int price = UnityEngine.Random.Range(21, 36);
+            if (LootPlayer.Instance.PlayerStats[0] >= price)
             {
-                LootPlayer.Instance.PlayerStats[0] = LootPlayer.Instance.PlayerStats[0] - tea;
-                int Energi = UnityEngine.Random.Range(8, 16);
-                LootPlayer.Instance.PlayerStats[2] = LootPlayer.Instance.PlayerStats[2] + Energi;
-                LootPlayer.Instance.PlayerStats[7] = LootPlayer.Instance.PlayerStats[7] + tea;
+                LootPlayer.Instance.PlayerStats[0] = LootPlayer.Instance.PlayerStats[0] - price;
+                int energy = UnityEngine.Random.Range(8, 16);
+                LootPlayer.Instance.PlayerStats[2] = LootPlayer.Instance.PlayerStats[2] + energy;
+                LootPlayer.Instance.PlayerStats[7] = LootPlayer.Instance.PlayerStats[7] + price;
 
                 if (ChekTex[7] == "1")
                 {
@@ -2745,13 +2745,13 @@ public class MenuManager : MonoBehaviour {
         else
         {
             // Shawarma costs 70..120 and gives 30..53 energy with no bonus.
-            int tea = UnityEngine.Random.Range(70, 121);
-            if (LootPlayer.Instance.PlayerStats[0] >= tea)
+            int price = UnityEngine.Random.Range(70, 121);
+            if (LootPlayer.Instance.PlayerStats[0] >= price)
             {
-                LootPlayer.Instance.PlayerStats[0] = LootPlayer.Instance.PlayerStats[0] - tea;
-                int Energi = UnityEngine.Random.Range(30, 54);
-                LootPlayer.Instance.PlayerStats[2] = LootPlayer.Instance.PlayerStats[2] + Energi;
-                LootPlayer.Instance.PlayerStats[7] = LootPlayer.Instance.PlayerStats[7] + tea;
+                LootPlayer.Instance.PlayerStats[0] = LootPlayer.Instance.PlayerStats[0] - price;
+                int energy = UnityEngine.Random.Range(30, 54);
+                LootPlayer.Instance.PlayerStats[2] = LootPlayer.Instance.PlayerStats[2] + energy;
+                LootPlayer.Instance.PlayerStats[7] = LootPlayer.Instance.PlayerStats[7] + price;
                 UpdateStatics();
             }
             else
@@ -2780,13 +2780,13 @@ public class MenuManager : MonoBehaviour {
         else
         {
             // Pizza costs 220..280 and gives 90..100 energy, plus 3 with ChekTex[8].
-            int tea = UnityEngine.Random.Range(220, 281);
-            if (LootPlayer.Instance.PlayerStats[0] >= tea)
+            int price = UnityEngine.Random.Range(220, 281);
+            if (LootPlayer.Instance.PlayerStats[0] >= price)
             {
-                LootPlayer.Instance.PlayerStats[0] = LootPlayer.Instance.PlayerStats[0] - tea;
-                int Energi = UnityEngine.Random.Range(90, 101);
-                LootPlayer.Instance.PlayerStats[2] = LootPlayer.Instance.PlayerStats[2] + Energi;
-                LootPlayer.Instance.PlayerStats[7] = LootPlayer.Instance.PlayerStats[7] + tea;
+                LootPlayer.Instance.PlayerStats[0] = LootPlayer.Instance.PlayerStats[0] - price;
+                int energy = UnityEngine.Random.Range(90, 101);
+                LootPlayer.Instance.PlayerStats[2] = LootPlayer.Instance.PlayerStats[2] + energy;
+                LootPlayer.Instance.PlayerStats[7] = LootPlayer.Instance.PlayerStats[7] + price;
 
                 if (ChekTex[8] == "1")
                 {
@@ -2820,13 +2820,13 @@ public class MenuManager : MonoBehaviour {
         else
         {
             // The restaurant costs 500..750 and gives 179..198 energy, and it also uses up a day.
-            int tea = UnityEngine.Random.Range(500, 751);
-            if (LootPlayer.Instance.PlayerStats[0] >= tea)
+            int price = UnityEngine.Random.Range(500, 751);
+            if (LootPlayer.Instance.PlayerStats[0] >= price)
             {
-                LootPlayer.Instance.PlayerStats[0] = LootPlayer.Instance.PlayerStats[0] - tea;
-                int Energi = UnityEngine.Random.Range(179, 199);
-                LootPlayer.Instance.PlayerStats[2] = LootPlayer.Instance.PlayerStats[2] + Energi;
-                LootPlayer.Instance.PlayerStats[7] = LootPlayer.Instance.PlayerStats[7] + tea;
+                LootPlayer.Instance.PlayerStats[0] = LootPlayer.Instance.PlayerStats[0] - price;
+                int energy = UnityEngine.Random.Range(179, 199);
+                LootPlayer.Instance.PlayerStats[2] = LootPlayer.Instance.PlayerStats[2] + energy;
+                LootPlayer.Instance.PlayerStats[7] = LootPlayer.Instance.PlayerStats[7] + price;
                 LootPlayer.Instance.PlayerStats[5]++;
                 UpdateTimes();
                 UpdateStatics();
@@ -2920,8 +2920,8 @@ public class MenuManager : MonoBehaviour {
     /// </summary>
     public void JobsBottel()
     {
-        int bottel = UnityEngine.Random.Range(4, 8);
-        LootPlayer.Instance.PlayerStats[2] = LootPlayer.Instance.PlayerStats[2] - bottel;
+        int energy = UnityEngine.Random.Range(4, 8);
+        LootPlayer.Instance.PlayerStats[2] = LootPlayer.Instance.PlayerStats[2] - energy;
         LootPlayer.Instance.PlayerStats[1] = LootPlayer.Instance.PlayerStats[1] + 3;
         int oplata = UnityEngine.Random.Range(15, 23);
         ScoreLimit();
@@ -2935,8 +2935,8 @@ public class MenuManager : MonoBehaviour {
 
     public void JobsListov()
     {
-        int listov = UnityEngine.Random.Range(10, 19);
-        LootPlayer.Instance.PlayerStats[2] = LootPlayer.Instance.PlayerStats[2] - listov;
+        int energy = UnityEngine.Random.Range(10, 19);
+        LootPlayer.Instance.PlayerStats[2] = LootPlayer.Instance.PlayerStats[2] - energy;
         LootPlayer.Instance.PlayerStats[1] = LootPlayer.Instance.PlayerStats[1] + 5;
         int oplata = UnityEngine.Random.Range(43, 49);
         ScoreLimit();
@@ -2956,8 +2956,8 @@ public class MenuManager : MonoBehaviour {
 
     public void JobsWashCar()
     {
-        int listov = UnityEngine.Random.Range(20, 26);
-        LootPlayer.Instance.PlayerStats[2] = LootPlayer.Instance.PlayerStats[2] - listov;
+        int energy = UnityEngine.Random.Range(20, 26);
+        LootPlayer.Instance.PlayerStats[2] = LootPlayer.Instance.PlayerStats[2] - energy;
         LootPlayer.Instance.PlayerStats[1] = LootPlayer.Instance.PlayerStats[1] + 7;
         int oplata = UnityEngine.Random.Range(71, 104);
         ScoreLimit();
@@ -2977,8 +2977,8 @@ public class MenuManager : MonoBehaviour {
 
     public void JobsWashCafe()
     {
-        int listov = UnityEngine.Random.Range(25, 35);
-        LootPlayer.Instance.PlayerStats[2] = LootPlayer.Instance.PlayerStats[2] - listov;
+        int energy = UnityEngine.Random.Range(25, 35);
+        LootPlayer.Instance.PlayerStats[2] = LootPlayer.Instance.PlayerStats[2] - energy;
         LootPlayer.Instance.PlayerStats[1] = LootPlayer.Instance.PlayerStats[1] + 9;
         int oplata = UnityEngine.Random.Range(100, 124);
         ScoreLimit();
@@ -2997,15 +2997,15 @@ public class MenuManager : MonoBehaviour {
     /// </summary>
     public void JobsCreateChan()
     {
-        int enerF = 95;
-        int primF = 2500;
-        if(LootPlayer.Instance.PlayerStats[2] >= enerF && LootPlayer.Instance.PlayerStats[0] >= primF)
+        int energy = 95;
+        int price = 2500;
+        if(LootPlayer.Instance.PlayerStats[2] >= energy && LootPlayer.Instance.PlayerStats[0] >= price)
         {
-            LootPlayer.Instance.PlayerStats[2] = LootPlayer.Instance.PlayerStats[2] - enerF;
+            LootPlayer.Instance.PlayerStats[2] = LootPlayer.Instance.PlayerStats[2] - energy;
             LootPlayer.Instance.PlayerStats[1] = LootPlayer.Instance.PlayerStats[1] + 555;
             ScoreLimit();
-            LootPlayer.Instance.PlayerStats[0] = LootPlayer.Instance.PlayerStats[0] - primF;
-            LootPlayer.Instance.PlayerStats[7] = LootPlayer.Instance.PlayerStats[7] + primF;
+            LootPlayer.Instance.PlayerStats[0] = LootPlayer.Instance.PlayerStats[0] - price;
+            LootPlayer.Instance.PlayerStats[7] = LootPlayer.Instance.PlayerStats[7] + price;
             LootPlayer.Instance.SettingGame[1] = 1;
             LootPlayer.Instance.PlayerStats[5] = LootPlayer.Instance.PlayerStats[5] + 5;
             UpdateTimes();
@@ -3029,13 +3029,13 @@ public class MenuManager : MonoBehaviour {
     {
         if(ChekTex[0] == "1" || ChekTex[1] == "1" || ChekTex[2] == "1" || ChekTex[3] == "1" || ChekTex[4] == "1")
         {
-            int enerF = UnityEngine.Random.Range(35, 41);
-            LootPlayer.Instance.PlayerStats[2] = LootPlayer.Instance.PlayerStats[2] - enerF;
+            int energy = UnityEngine.Random.Range(35, 41);
+            LootPlayer.Instance.PlayerStats[2] = LootPlayer.Instance.PlayerStats[2] - energy;
             LootPlayer.Instance.PlayerStats[1] = LootPlayer.Instance.PlayerStats[1] + 13;
-            int primF = UnityEngine.Random.Range(150, 181);
+            int oplata = UnityEngine.Random.Range(150, 181);
             ScoreLimit();
-            LootPlayer.Instance.PlayerStats[0] = LootPlayer.Instance.PlayerStats[0] + primF;
-            LootPlayer.Instance.PlayerStats[6] = LootPlayer.Instance.PlayerStats[6] + primF;
+            LootPlayer.Instance.PlayerStats[0] = LootPlayer.Instance.PlayerStats[0] + oplata;
+            LootPlayer.Instance.PlayerStats[6] = LootPlayer.Instance.PlayerStats[6] + oplata;
             LootPlayer.Instance.PlayerStats[5]++;
 
             UpdateTimes();
@@ -3061,13 +3061,13 @@ public class MenuManager : MonoBehaviour {
     {
         if (ChekTex[0] == "1" || ChekTex[1] == "1" || ChekTex[2] == "1" || ChekTex[3] == "1" || ChekTex[4] == "1")
         {
-            int enerF = UnityEngine.Random.Range(50, 69);
-            LootPlayer.Instance.PlayerStats[2] = LootPlayer.Instance.PlayerStats[2] - enerF;
+            int energy = UnityEngine.Random.Range(50, 69);
+            LootPlayer.Instance.PlayerStats[2] = LootPlayer.Instance.PlayerStats[2] - energy;
             LootPlayer.Instance.PlayerStats[1] = LootPlayer.Instance.PlayerStats[1] + 24;
-            int primF = UnityEngine.Random.Range(1000, 1601);
+            int oplata = UnityEngine.Random.Range(1000, 1601);
             ScoreLimit();
-            LootPlayer.Instance.PlayerStats[0] = LootPlayer.Instance.PlayerStats[0] + primF;
-            LootPlayer.Instance.PlayerStats[6] = LootPlayer.Instance.PlayerStats[6] + primF;
+            LootPlayer.Instance.PlayerStats[0] = LootPlayer.Instance.PlayerStats[0] + oplata;
+            LootPlayer.Instance.PlayerStats[6] = LootPlayer.Instance.PlayerStats[6] + oplata;
             LootPlayer.Instance.PlayerStats[4]++;
             UpdateTimes();
 
@@ -3095,13 +3095,13 @@ public class MenuManager : MonoBehaviour {
     {
         if (ChekTex[0] == "1" || ChekTex[1] == "1" || ChekTex[2] == "1" || ChekTex[3] == "1" || ChekTex[4] == "1")
         {
-            int enerF = 65;
-            LootPlayer.Instance.PlayerStats[2] = LootPlayer.Instance.PlayerStats[2] - enerF;
+            int energy = 65;
+            LootPlayer.Instance.PlayerStats[2] = LootPlayer.Instance.PlayerStats[2] - energy;
             LootPlayer.Instance.PlayerStats[1] = LootPlayer.Instance.PlayerStats[1] + 30;
-            int primF = UnityEngine.Random.Range(1500, 2000);
+            int oplata = UnityEngine.Random.Range(1500, 2000);
             ScoreLimit();
-            LootPlayer.Instance.PlayerStats[0] = LootPlayer.Instance.PlayerStats[0] + primF;
-            LootPlayer.Instance.PlayerStats[6] = LootPlayer.Instance.PlayerStats[6] + primF;
+            LootPlayer.Instance.PlayerStats[0] = LootPlayer.Instance.PlayerStats[0] + oplata;
+            LootPlayer.Instance.PlayerStats[6] = LootPlayer.Instance.PlayerStats[6] + oplata;
             LootPlayer.Instance.PlayerStats[4] = LootPlayer.Instance.PlayerStats[4] + 2;
             UpdateTimes();
             LootPlayer.Instance.SaveLocal();
@@ -3539,8 +3539,8 @@ public class MenuManager : MonoBehaviour {
     /// </summary>
     public void Sharp()
     {
-        int Energi = UnityEngine.Random.Range(55, 71);
-        LootPlayer.Instance.PlayerStats[2] = LootPlayer.Instance.PlayerStats[2] - Energi;
+        int energy = UnityEngine.Random.Range(55, 71);
+        LootPlayer.Instance.PlayerStats[2] = LootPlayer.Instance.PlayerStats[2] - energy;
         LootPlayer.Instance.PlayerStats[1] += 15;
         ScoreLimit();
         ChekSience[0] = (Int32.Parse(ChekSience[0]) + 1).ToString();
@@ -3554,8 +3554,8 @@ public class MenuManager : MonoBehaviour {
 
     public void Java()
     {
-        int Energi = UnityEngine.Random.Range(60, 76);
-        LootPlayer.Instance.PlayerStats[2] = LootPlayer.Instance.PlayerStats[2] - Energi;
+        int energy = UnityEngine.Random.Range(60, 76);
+        LootPlayer.Instance.PlayerStats[2] = LootPlayer.Instance.PlayerStats[2] - energy;
         LootPlayer.Instance.PlayerStats[1] += 25;
         ScoreLimit();
         ChekSience[1] = (Int32.Parse(ChekSience[1]) + 1).ToString();
@@ -3569,8 +3569,8 @@ public class MenuManager : MonoBehaviour {
 
     public void uni()
     {
-        int Energi = UnityEngine.Random.Range(80, 91);
-        LootPlayer.Instance.PlayerStats[2] = LootPlayer.Instance.PlayerStats[2] - Energi;
+        int energy = UnityEngine.Random.Range(80, 91);
+        LootPlayer.Instance.PlayerStats[2] = LootPlayer.Instance.PlayerStats[2] - energy;
         LootPlayer.Instance.PlayerStats[1] += 45;
         ScoreLimit();
         ChekSience[2] = (Int32.Parse(ChekSience[2]) + 1).ToString();

@@ -190,7 +190,7 @@ public class StudioManeger : MonoBehaviour {
     public void GeekGlavaDev()
     {
 
-        int h = 0;
+        int leads = 0;
 
         bool Gry = false;
         bool Geym = false;
@@ -206,17 +206,17 @@ public class StudioManeger : MonoBehaviour {
 
             if(Items[0] == "3")
             {
-                h++;
+                leads++;
                 Gry = true;   
             }
             else if (Items[0] == "4")
             {
-                h++;
+                leads++;
                 Geym = true;
             }
             else if (Items[0] == "5")
             {
-                h++;
+                leads++;
                 Stor = true;
             }
             
@@ -225,41 +225,41 @@ public class StudioManeger : MonoBehaviour {
         // Refreshes the office tier from PlayerStats[6] before the slot limit is read below.
         ChekHosesStudio();
 
-        Debug.Log(h);
+        Debug.Log(leads);
 
-        if (h < 3)
+        if (leads < 3)
         {
             Debug.Log("Начал добавление");
 
-            int l = 0;
+            int limit = 0;
 
             if(InformsStudio[1] == "1")
             {
-                l = 2;
+                limit = 2;
             }
             else if (InformsStudio[1] == "2")
             {
-                l = 4;
+                limit = 4;
             }
             else if (InformsStudio[1] == "3")
             {
-                l = 5;
+                limit = 5;
             }
 
-            int h3 = 0;
+            int added = 0;
 
             Debug.Log("Лимит сработал");
 
-            // Only the first l slots are tried, so with a tier of "1" leads are placed only in
+            // Only the first limit slots are tried, so with a tier of "1" leads are placed only in
             // slots 0 and 1.
-            for (int i = 0; i < l; i++)
+            for (int i = 0; i < limit; i++)
             {
                 if (GeekPlayer[i] == string.Empty)
                 {
 
-                    // Adds at most 3 - h leads. Example: with one lead present, up to two more are
+                    // Adds at most 3 - leads more. Example: with one lead present, up to two more are
                     // added, and the loop stops once both are placed.
-                    if (h3 < (3 - h))
+                    if (added < (3 - leads))
                     {
                         if (Gry == false)
                         {
@@ -279,7 +279,7 @@ public class StudioManeger : MonoBehaviour {
                             Stor = true;
                         }
 
-                        h3++;
+                        added++;
 
                     }
                     else
@@ -1038,28 +1038,28 @@ public class StudioManeger : MonoBehaviour {
     /// </summary>
     public void EnableGeek(int GeekE)
     {
-        int l = 0;
+        int limit = 0;
 
         if (InformsStudio[1] == "1")
         {
-            l = 2;
+            limit = 2;
         }
         else if (InformsStudio[1] == "2")
         {
-            l = 4;
+            limit = 4;
         }
         else if (InformsStudio[1] == "3")
         {
-            l = 5;
+            limit = 5;
         }
         else if (InformsStudio[1] == "0")
         {
-            // With tier "0", l stays 0, so no slot is tried. Only this message is shown, but the
+            // With tier "0", limit stays 0, so no slot is tried. Only this message is shown, but the
             // roster is still saved below.
             MenuManager.Instance.ErorSelectGeek();
         }
 
-        for (int i = 0; i < l; i++)
+        for (int i = 0; i < limit; i++)
         {
             if (GeekPlayer[i] == string.Empty)
             {
@@ -1068,7 +1068,7 @@ public class StudioManeger : MonoBehaviour {
                 KnopkiClose[GeekE].SetActive(true);
                 break;
             }
-            else if(i == l - 1)
+            else if(i == limit - 1)
             {
                 MenuManager.Instance.ErorSelectGeek();
             }
