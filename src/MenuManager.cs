@@ -1497,7 +1497,7 @@ public class MenuManager : MonoBehaviour {
     /// </summary>
     public void UpdateStatics()
     {
-        if(LootPlayer.Instance.PlayerStats[0] >= 2000000000 + 1)
+        if(LootPlayer.Instance.PlayerStats[0] > 2000000000)
         {
             LootPlayer.Instance.PlayerStats[0] = 2000000000;
         }
@@ -1506,7 +1506,7 @@ public class MenuManager : MonoBehaviour {
             LootPlayer.Instance.PlayerStats[0] = -1000000;
         }
         // Fans are capped at 550,000,000.
-        if(LootPlayer.Instance.PlayerStats[3] >= 550000000 + 1)
+        if(LootPlayer.Instance.PlayerStats[3] > 550000000)
         {
             LootPlayer.Instance.PlayerStats[3] = 550000000;
         }
@@ -1536,18 +1536,18 @@ public class MenuManager : MonoBehaviour {
         Nedel.text = LootPlayer.Instance.PlayerStats[4].ToString();
         Days.text = LootPlayer.Instance.PlayerStats[5].ToString();
         ///STAT
-        if (LootPlayer.Instance.PlayerStats[6] >= 2000000000 + 1 || LootPlayer.Instance.PlayerStats[6] < -1000000)
+        if (LootPlayer.Instance.PlayerStats[6] > 2000000000 || LootPlayer.Instance.PlayerStats[6] < -1000000)
         {
             LootPlayer.Instance.PlayerStats[6] = 2000000000;
         }
-        if (LootPlayer.Instance.PlayerStats[7] >= 2000000000 + 1 || LootPlayer.Instance.PlayerStats[7] < -1000000)
+        if (LootPlayer.Instance.PlayerStats[7] > 2000000000 || LootPlayer.Instance.PlayerStats[7] < -1000000)
         {
             LootPlayer.Instance.PlayerStats[7] = 2000000000;
         }
         Allmoney.text = LootPlayer.Instance.PlayerStats[6].ToString();
         Allnotmoney.text = LootPlayer.Instance.PlayerStats[7].ToString();
         AllDowln.text = LootPlayer.Instance.PlayerStats[8].ToString();
-        if(LootPlayer.Instance.PlayerStats[14] >= 2000000000 + 1)
+        if(LootPlayer.Instance.PlayerStats[14] > 2000000000)
         {
             LootPlayer.Instance.PlayerStats[14] = 2000000000;
         }
