@@ -3,11 +3,11 @@ using UnityEngine;
 using Xunit;
 using static Play;
 
-/// <summary>One test for each job in shared/JOBS.md, pressed as a player would.</summary>
+/// <summary>One test for each thing that the game offers a player, pressed as a player would.</summary>
 public class JobTests
 {
     [Fact]
-    public void Job01_StartShowsTheSaveAndResumesARelease()
+    public void StartShowsTheSaveAndResumesARelease()
     {
         NewGame();
         Assert.Equal(1, PlayerLoop.Scene);
@@ -28,7 +28,7 @@ public class JobTests
     }
 
     [Fact]
-    public void Job02_TutorialWaitsForTheStudioNameAndSavesIt()
+    public void TutorialWaitsForTheStudioNameAndSavesIt()
     {
         NewGame();
         Press("MenuManager.TutuorSel", "MenuManager.TutuorSel", "MenuManager.TutuorSel");
@@ -45,7 +45,7 @@ public class JobTests
     }
 
     [Fact]
-    public void Job03_WorkPaysInMoneyXpEnergyAndDays()
+    public void WorkPaysInMoneyXpEnergyAndDays()
     {
         NewGame();
         Press("MenuManager.MoneyMask", "MenuManager.JobsBottel");
@@ -64,7 +64,7 @@ public class JobTests
     }
 
     [Fact]
-    public void Job04_FoodBuysEnergy()
+    public void FoodBuysEnergy()
     {
         Saved(save =>
         {
@@ -80,7 +80,7 @@ public class JobTests
     }
 
     [Fact]
-    public void Job05_BuyingAComputerSetsItsFlag()
+    public void BuyingAComputerSetsItsFlag()
     {
         Saved(save => save.PlayerStats[0] = 13000);
         Press("MenuManager.komp1");
@@ -95,7 +95,7 @@ public class JobTests
     }
 
     [Fact]
-    public void Job06_StudyStepIsSavedAtOnce()
+    public void StudyStepIsSavedAtOnce()
     {
         Saved(ReadyToMakeGames);
         Press("MenuManager.LampaMask", "MenuManager.Sharp");
@@ -108,7 +108,7 @@ public class JobTests
     }
 
     [Fact]
-    public void Job07_CarsHousesAndTheRocket()
+    public void CarsHousesAndTheRocket()
     {
         Saved(save => save.PlayerStats[0] = 703000000);
         Press("MenuManager.OtherMask", "MenuManager.Car1");
@@ -129,7 +129,7 @@ public class JobTests
     }
 
     [Fact]
-    public void Job08_IndieReleasePaysSixtyTwentyTwoAndEighteenPercent()
+    public void IndieReleasePaysSixtyTwentyTwoAndEighteenPercent()
     {
         Saved(ReadyToMakeGames);
         ReleaseHero();
@@ -152,7 +152,7 @@ public class JobTests
     }
 
     [Fact]
-    public void Job09_LargeProjectWithStaffPaysItsRecord()
+    public void LargeProjectWithStaffPaysItsRecord()
     {
         Saved(save =>
         {
@@ -186,7 +186,7 @@ public class JobTests
     }
 
     [Fact]
-    public void Job10_StudioHiresUpgradesAssignsAndFires()
+    public void StudioHiresUpgradesAssignsAndFires()
     {
         Saved(save =>
         {
@@ -223,7 +223,7 @@ public class JobTests
     }
 
     [Fact]
-    public void Job11_ArchiveShowsRecordsOneByOne()
+    public void ArchiveShowsRecordsOneByOne()
     {
         Saved(save =>
         {
@@ -248,7 +248,7 @@ public class JobTests
     }
 
     [Fact]
-    public void Job12_TimePassesBillsArriveEnergyReturns()
+    public void TimePassesBillsArriveEnergyReturns()
     {
         Saved(save =>
         {
@@ -268,7 +268,7 @@ public class JobTests
     }
 
     [Fact]
-    public void Job13_DeathPanelAndContinue()
+    public void DeathPanelAndContinue()
     {
         Saved(save => save.PlayerStats[2] = -50);
         Wait(0.1f);
@@ -294,7 +294,7 @@ public class JobTests
     }
 
     [Fact]
-    public void Job14_StoreAnswersUnpaidUntilAPurchaseCompletes()
+    public void StoreAnswersUnpaidUntilAPurchaseCompletes()
     {
         NewGame();
         Press("MenuManager.Donats");
@@ -317,7 +317,7 @@ public class JobTests
     }
 
     [Fact]
-    public void Job15_RatingPromptLaterComesBackAfterTenMinutes()
+    public void RatingPromptLaterComesBackAfterTenMinutes()
     {
         Saved(save => save.SettingGame[4] = 10000);
         Press("MenuManager.StartPoshe");
@@ -332,7 +332,7 @@ public class JobTests
     }
 
     [Fact]
-    public void Job16_PromotionsRewardOnce()
+    public void PromotionsRewardOnce()
     {
         Saved(save => save.PlayerStats[16] = 0);
         Assert.True(Menu.RSSMask.activeSelf);
@@ -350,7 +350,7 @@ public class JobTests
     }
 
     [Fact]
-    public void Job17_LeaderboardsHoldTheScoresSentWhenAReleaseEnds()
+    public void LeaderboardsHoldTheScoresSentWhenAReleaseEnds()
     {
         NewGame("Tester");
         Assert.Equal("Tester", Studio.NamePlayer.text);
@@ -368,7 +368,7 @@ public class JobTests
     }
 
     [Fact]
-    public void Job18_MuteBackButtonAndPanels()
+    public void MuteBackButtonAndPanels()
     {
         NewGame();
         Press("MenuManager.MuteSong");
@@ -391,7 +391,7 @@ public class JobTests
     }
 
     [Fact]
-    public void Job19_StartOverBeginsANewGame()
+    public void StartOverBeginsANewGame()
     {
         Saved(save => save.PlayerStats[0] = 5000);
         Press("MenuManager.Zanogo");
@@ -407,7 +407,7 @@ public class JobTests
     }
 
     [Fact]
-    public void Job20_ProgressIsThereAfterANewStart()
+    public void ProgressIsThereAfterANewStart()
     {
         Saved(save => save.PlayerStats[0] = 20000);
         Press("MenuManager.JobsBottel", "MenuManager.komp1", "MenuManager.PressNameStudio Acme", "MenuManager.TutorEnds");
