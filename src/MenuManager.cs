@@ -538,8 +538,8 @@ public class MenuManager : MonoBehaviour {
                     FanTE.text = ((int)(CreatGame.Instance.kolDowln * 0.82) / CreatGame.Instance.FanOnDowln).ToString();
                     LootPlayer.Instance.PlayerStats[3] = LootPlayer.Instance.PlayerStats[3] + (int)(CreatGame.Instance.kolDowln * 0.22) / CreatGame.Instance.FanOnDowln;
                     SlidScript.Instance.AddMoney((float)(CreatGame.Instance.MoneyDoln * 0.18));
-                    // Halving AnimationTime, from 0.011 to 0.0055, speeds up the final counter
-                    // run. KnopkaClear and AAAEnd set it back to 0.011.
+                    // Halving AnimationTime, from 0.011 to 0.0055, makes the final counter run last
+                    // twice as long. KnopkaClear and AAAEnd set it back to 0.011.
                     SlidScript.Instance.AnimationTime = 0.0055f;
                     SlidScript.Instance.AddDowln(CreatGame.Instance.Time3);
                     UpdateStatics();
